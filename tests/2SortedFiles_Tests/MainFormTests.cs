@@ -143,7 +143,7 @@ namespace _2SortedFiles_Tests
         {
             string[] files =
             {
-                this.Write("inp/a.txt", 3 * 1024 * 1024), this.Write("inp/b.TXT", 10), this.Write("inp/sub/c.jpg", 10),
+                this.Write("inp/a.txt", 3 * 1024 * 1024), this.Write("inp/sub/a.txt", 10), this.Write("inp/sub/c.jpg", 10),
                 this.Write("inp/sub/e.JPG", 10), this.Write("inp/sub/d", 10)
             };
             string outFolder = Path.Combine(this.folder, "out");
@@ -155,8 +155,8 @@ namespace _2SortedFiles_Tests
 
                 List<string> captions = Pump(form.MainBtn.PerformClick, () => !form.NewThread.IsAlive && !form.BreakBtn.Enabled);
 
-                //Файлы в папках по расширению, байт в байт
-                string[] targets = { "TXT/a.txt", "TXT/b.TXT", "JPG/c.jpg", "JPG/e.JPG", "БЕЗ РАСШИРЕНИЯ/d" };
+                //Файлы в папках по расширению, байт в байт; одноимённый - под номером
+                string[] targets = { "TXT/a.txt", "TXT/a (2).txt", "JPG/c.jpg", "JPG/e.JPG", "БЕЗ РАСШИРЕНИЯ/d" };
                 for (int i = 0; i < files.Length; i++)
                 {
                     Assert.Equal(File.ReadAllBytes(files[i]), File.ReadAllBytes(Path.Combine(outFolder, targets[i])));
@@ -189,11 +189,14 @@ namespace _2SortedFiles_Tests
         public void MainBtn_LeavesFileAlreadyInItsFolder()
         {
             string file = this.Write("TXT/a.txt", 10);
+            this.Write("a.txt", 20);
             using (MainForm form = this.ShowForm(this.folder, this.folder))
             {
                 Pump(form.MainBtn.PerformClick, () => !form.NewThread.IsAlive && !form.BreakBtn.Enabled);
 
+                //Одноимённый файл из корня не затирает его, а ложится рядом под номером
                 Assert.Equal(10, new FileInfo(file).Length);
+                Assert.Equal(20, new FileInfo(Path.Combine(this.folder, "TXT/a (2).txt")).Length);
                 Assert.True(form.ComplateCopy);
             }
         }

@@ -1,6 +1,7 @@
 using _2SortedFiles_Main.Classes.Controls;
 using _2SortedFiles_Main.Forms;
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -55,6 +56,9 @@ namespace _2SortedFiles_Main.Classes
                 long doneSize = 0;
                 byte[] buffer = new byte[1024 * 1024];
 
+                //Занятые пути: файлы источника и уже скопированные
+                HashSet<string> usedPaths = new HashSet<string>(files.Select(file => file.FullName), StringComparer.OrdinalIgnoreCase);
+
                 for (int i = 0; i < files.Length && !form.AbortCopy; i++)
                 {
                     //Папка по расширению без точки, файлы без расширения - в свою папку
@@ -65,6 +69,13 @@ namespace _2SortedFiles_Main.Classes
 
                     //Файл, уже лежащий на своём месте, не копируется сам в себя (иначе он обнулится)
                     bool inPlace = target == files[i].FullName;
+
+                    //Одноимённый файл из другой папки не затирает занятый путь: к имени добавляется номер - "имя (2).расширение"
+                    for (int number = 2; !inPlace && usedPaths.Contains(target); number++)
+                    {
+                        target = Path.Combine(Path.GetDirectoryName(target), $"{Path.GetFileNameWithoutExtension(files[i].Name)} ({number}){files[i].Extension}");
+                    }
+                    usedPaths.Add(target);
                     using (FileStream source = files[i].OpenRead())
                     using (Stream destination = inPlace ? Stream.Null : File.Create(target))
                     {
@@ -96,7 +107,8 @@ namespace _2SortedFiles_Main.Classes
                 //Все файлы скопированы, если не было отмены
                 form.ComplateCopy = !form.AbortCopy;
             }
-            catch (Exception exception) when (exception is IOException || exception is UnauthorizedAccessException)
+            catch (Exception exception) when (exception is IOException || exception is UnauthorizedAccessException
+                || exception is ArgumentException || exception is NotSupportedException)
             {
                 message = "Ошибка при копировании: " + exception.Message;
             }
