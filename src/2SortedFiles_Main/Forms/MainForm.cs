@@ -317,8 +317,8 @@ namespace _2SortedFiles_Main.Forms
         private void Settings_ThemeComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             //Изменяем стиль
-            this._metroStyleManager.Theme = (MetroThemeStyle)Convert.ToInt32(this.Settings_ThemeComboBox.SelectedIndex);
-            this.Theme = (MetroThemeStyle)Convert.ToInt32(this.Settings_ThemeComboBox.SelectedIndex);
+            this._metroStyleManager.Theme = (MetroThemeStyle)this.Settings_ThemeComboBox.SelectedIndex;
+            this.Theme = (MetroThemeStyle)this.Settings_ThemeComboBox.SelectedIndex;
 
             //Обновляем
             this.Refresh();
@@ -330,8 +330,8 @@ namespace _2SortedFiles_Main.Forms
         private void Settings_ColorComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             //Изменяем стиль
-            this._metroStyleManager.Style = (MetroColorStyle)Convert.ToInt32(this.Settings_ColorComboBox.SelectedIndex);
-            this.Style = (MetroColorStyle)Convert.ToInt32(this.Settings_ColorComboBox.SelectedIndex);
+            this._metroStyleManager.Style = (MetroColorStyle)this.Settings_ColorComboBox.SelectedIndex;
+            this.Style = (MetroColorStyle)this.Settings_ColorComboBox.SelectedIndex;
 
             //Обновляем
             this.Refresh();
